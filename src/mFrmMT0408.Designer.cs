@@ -1,9 +1,4 @@
-using System.Diagnostics;
 using System.Runtime.CompilerServices;
-using System.Windows.Forms;
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
-using NnsTextBox;
 
 namespace MT0408
 {
